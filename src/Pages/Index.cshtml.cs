@@ -1,0 +1,8 @@
+namespace NorvoNo.Pages
+{
+    using Microsoft.AspNetCore.Mvc.RazorPages;
+
+    public class IndexModel : PageModel
+    {
+    }
+}
